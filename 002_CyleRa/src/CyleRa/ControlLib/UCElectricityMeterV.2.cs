@@ -1,4 +1,3 @@
-using CyleRa.Models;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
