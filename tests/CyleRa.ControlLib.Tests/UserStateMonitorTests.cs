@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Concurrent;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -29,6 +32,28 @@ namespace CyleRa.ControlLib.Tests
                 Thread.Sleep(2000);
                 Assert.Empty(states);
             }
+        }
+
+        [Fact]
+        public void Input_after_the_tick_count_wraps_is_not_hidden_by_an_older_kept_tick()
+        {
+            var states = new BlockingCollection<bool>();
+            using (var monitor = new UserStateMonitor())
+            {
+                // A tick kept from before the wrap compares greater than every tick after it.
+                typeof(UserStateMonitor).GetField("_lastActiveTick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .SetValue(monitor, Environment.TickCount + 60000);
+                monitor.UserStateChanged += (s, e) => states.Add(e.Active);
+                monitor.Start(5);
+                Assert.True(WaitFor(states, false, 15000));
+            }
+        }
+
+        [Fact]
+        public void A_thirty_minute_timeout_is_kept_by_the_designer()
+        {
+            using (var monitor = new UserStateMonitor { Timeout = 30 * 60 * 1000 })
+                Assert.True(TypeDescriptor.GetProperties(monitor)["Timeout"].ShouldSerializeValue(monitor));
         }
 
         [Fact]

@@ -64,6 +64,8 @@ namespace CyleRa.ControlLib
         /// </summary>
         private bool _active = true;
 
+        private readonly object _sync = new object();
+
         /// <summary>
         /// CyleRa.ControlLib.UserStateMonitor 构造函数
         /// </summary>
@@ -97,7 +99,7 @@ namespace CyleRa.ControlLib
         /// 如果用户在 Timeout 范围内没有操作鼠标和键盘，表示用户不活跃
         /// 否则，认为用户为“活跃”状态
         /// </summary>
-        [DefaultValue(30 * 60 * 1000)]
+        [DefaultValue(5000)]
         public int Timeout
         {
             get { return _timeout; }
@@ -143,8 +145,9 @@ namespace CyleRa.ControlLib
                         if (GetLastInputInfo(ref lii))
                         {
                             // Keeps the newest input tick seen, so the stored value never moves
-                            // backwards between checks.
-                            _lastActiveTick = Math.Max(lii.lastTick, _lastActiveTick);
+                            // backwards between checks. Ticks wrap to negative after about 25 days,
+                            // so the newer tick is the one with the shorter unsigned time since it.
+                            _lastActiveTick = (uint)(Environment.TickCount - lii.lastTick) < (uint)(Environment.TickCount - _lastActiveTick) ? lii.lastTick : _lastActiveTick;
                             // Times are Environment.TickCount milliseconds; with Timeout 5000 and
                             // last input at tick 10000, tick 14000 gives 4000 (active) and tick
                             // 15000 gives 5000 (inactive).
@@ -152,10 +155,15 @@ namespace CyleRa.ControlLib
                             // The event is raised only on a change of state, not on every check;
                             // since the state starts as active, the first event reports
                             // inactivity.
-                            if (_active != active)
+                            // Callbacks overlap when a handler outlasts the interval; the lock lets
+                            // only one of them change the state and raise the event at a time.
+                            lock (_sync)
                             {
-                                _active = active;
-                                OnUserStateChanged(new UserStateChangedEventArgs(active));
+                                if (_active != active)
+                                {
+                                    _active = active;
+                                    OnUserStateChanged(new UserStateChangedEventArgs(active));
+                                }
                             }
                         }
                     }), null, System.Threading.Timeout.Infinite, _interval);
