@@ -147,11 +147,12 @@ namespace CyleRa.ControlLib
                             // Keeps the newest input tick seen, so the stored value never moves
                             // backwards between checks. Ticks wrap to negative after about 25 days,
                             // so the newer tick is the one with the shorter unsigned time since it.
-                            _lastActiveTick = (uint)(Environment.TickCount - lii.lastTick) < (uint)(Environment.TickCount - _lastActiveTick) ? lii.lastTick : _lastActiveTick;
+                            int now = Environment.TickCount;
+                            _lastActiveTick = (uint)(now - lii.lastTick) < (uint)(now - _lastActiveTick) ? lii.lastTick : _lastActiveTick;
                             // Times are Environment.TickCount milliseconds; with Timeout 5000 and
                             // last input at tick 10000, tick 14000 gives 4000 (active) and tick
                             // 15000 gives 5000 (inactive).
-                            bool active = ((Environment.TickCount - _lastActiveTick) < _timeout);
+                            bool active = ((now - _lastActiveTick) < _timeout);
                             // The event is raised only on a change of state, not on every check;
                             // since the state starts as active, the first event reports
                             // inactivity.
